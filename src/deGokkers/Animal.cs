@@ -2,9 +2,9 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace DeGokkers
+namespace deGokkers
 {
-    public class Animal
+    public class Hamster
     {
         private static readonly Random SharedRandomizer = new Random();
 
