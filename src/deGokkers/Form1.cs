@@ -39,27 +39,32 @@ namespace deGokkers
             hamster[0] = new Hamster
             {
                 MyPictureBox = picHamsterSanD,
-                Randomizer = Randomizer
+                Randomizer = Randomizer,
+                RaceTrackLength = picRaceTrackWidth
             };
             hamster[1] = new Hamster
             {
                 MyPictureBox = picHamsterMagaZ,
-                Randomizer = Randomizer
+                Randomizer = Randomizer,
+                RaceTrackLength = picRaceTrackWidth
             };
             hamster[2] = new Hamster
             {
                 MyPictureBox = picHamsterJumP,
-                Randomizer = Randomizer
+                Randomizer = Randomizer,
+                RaceTrackLength = picRaceTrackWidth
             };
             hamster[3] = new Hamster
             {
                 MyPictureBox = picHamsterChamP,
-                Randomizer = Randomizer
+                Randomizer = Randomizer,
+                RaceTrackLength = picRaceTrackWidth
             };
             hamster[4] = new Hamster
             {
                 MyPictureBox = picHamsterWelrotia,
-                Randomizer = Randomizer
+                Randomizer = Randomizer,
+                RaceTrackLength = picRaceTrackWidth
             };
             
 
