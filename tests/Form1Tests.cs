@@ -39,7 +39,6 @@ namespace deGokkers.Tests
             ((Button)Find("btnwedt")).PerformClick();
         }
 
-
         private static readonly string[] Pictures = { "picHamsterSanD", "picHamsterMagaZ", "picHamsterJumP", "picHamsterChamP", "picHamsterWelrotia" };
 
         // Clicks Go!, closes the winner's message and runs the race until Go! is disabled; returns the winner's number.
