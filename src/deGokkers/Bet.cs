@@ -16,7 +16,7 @@ namespace deGokkers
 
             if (Amount > 0)
             {
-                return BetValue;
+                return betInformation;
             }
             else
             {
