@@ -85,9 +85,9 @@ namespace deGokkers.Tests
             Assert.AreEqual("50", Find("lblWelrotiaMoney").Text);
             Assert.AreEqual("75", Find("lblMivatoMoney").Text);
             Assert.AreEqual("45", Find("lblDalririoMoney").Text);
-            Assert.AreEqual("Welrotia heeft geen weddenschap geplaatst", Find("txtSietsewet").Text);
-            Assert.AreEqual("Mivato heeft geen weddenschap geplaatst", Find("txtLidywet").Text);
-            Assert.AreEqual("Dalririo heeft geen weddenschap geplaatst", Find("txtFerwet").Text);
+            Assert.AreEqual("Welrotia heeft geen weddenschap geplaatst", Find("txtWelrotiawet").Text);
+            Assert.AreEqual("Mivato heeft geen weddenschap geplaatst", Find("txtMivatowet").Text);
+            Assert.AreEqual("Dalririo heeft geen weddenschap geplaatst", Find("txtDalririowet").Text);
         }
 
         [Test]
@@ -95,9 +95,9 @@ namespace deGokkers.Tests
         {
             PlaceBet("rdbMivato", 10, 3);
 
-            Assert.AreEqual("Mivato heeft 10 euro ingezet op hamster 3", Find("txtLidywet").Text);
-            Assert.AreEqual("Welrotia heeft geen weddenschap geplaatst", Find("txtSietsewet").Text);
-            Assert.AreEqual("Dalririo heeft geen weddenschap geplaatst", Find("txtFerwet").Text);
+            Assert.AreEqual("Mivato heeft 10 euro ingezet op hamster 3", Find("txtMivatowet").Text);
+            Assert.AreEqual("Welrotia heeft geen weddenschap geplaatst", Find("txtWelrotiawet").Text);
+            Assert.AreEqual("Dalririo heeft geen weddenschap geplaatst", Find("txtDalririowet").Text);
         }
 
         [Test]
@@ -133,7 +133,7 @@ namespace deGokkers.Tests
             ((Button)Find("btnReset")).PerformClick();
 
             Assert.IsTrue(Find("btnGo").Enabled);
-            Assert.AreEqual("Dalririo heeft geen weddenschap geplaatst", Find("txtFerwet").Text);
+            Assert.AreEqual("Dalririo heeft geen weddenschap geplaatst", Find("txtDalririowet").Text);
             Assert.AreEqual(4, ((NumericUpDown)Find("nudEuros")).Maximum);
             Assert.IsNull(Find("picHamsterWelrotia"));
             for (int i = 0; i < 4; i++)

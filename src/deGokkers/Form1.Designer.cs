@@ -39,9 +39,9 @@ namespace deGokkers
             this.nudWedt = new System.Windows.Forms.NumericUpDown();
             this.lblEuros = new System.Windows.Forms.Label();
             this.btnGo = new System.Windows.Forms.Button();
-            this.txtSietsewet = new System.Windows.Forms.TextBox();
-            this.txtLidywet = new System.Windows.Forms.TextBox();
-            this.txtFerwet = new System.Windows.Forms.TextBox();
+            this.txtWelrotiawet = new System.Windows.Forms.TextBox();
+            this.txtMivatowet = new System.Windows.Forms.TextBox();
+            this.txtDalririowet = new System.Windows.Forms.TextBox();
             this.nudEuros = new System.Windows.Forms.NumericUpDown();
             this.txtHamsterSanD = new System.Windows.Forms.TextBox();
             this.txtHamsterMagaZ = new System.Windows.Forms.TextBox();
@@ -199,40 +199,40 @@ namespace deGokkers
             this.btnGo.UseVisualStyleBackColor = false;
             this.btnGo.Click += new System.EventHandler(this.btnGo_Click);
             // 
-            // txtSietsewet
+            // txtWelrotiawet
             // 
-            this.txtSietsewet.BackColor = System.Drawing.SystemColors.Control;
-            this.txtSietsewet.Enabled = false;
-            this.txtSietsewet.Location = new System.Drawing.Point(370, 222);
-            this.txtSietsewet.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
-            this.txtSietsewet.Name = "txtSietsewet";
-            this.txtSietsewet.Size = new System.Drawing.Size(225, 20);
-            this.txtSietsewet.TabIndex = 13;
-            this.txtSietsewet.Text = "Welrotia heeft geen weddenschap geplaatst";
-            this.txtSietsewet.TextChanged += new System.EventHandler(this.txtSietsewet_TextChanged);
+            this.txtWelrotiawet.BackColor = System.Drawing.SystemColors.Control;
+            this.txtWelrotiawet.Enabled = false;
+            this.txtWelrotiawet.Location = new System.Drawing.Point(370, 222);
+            this.txtWelrotiawet.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
+            this.txtWelrotiawet.Name = "txtWelrotiawet";
+            this.txtWelrotiawet.Size = new System.Drawing.Size(225, 20);
+            this.txtWelrotiawet.TabIndex = 13;
+            this.txtWelrotiawet.Text = "Welrotia heeft geen weddenschap geplaatst";
+            this.txtWelrotiawet.TextChanged += new System.EventHandler(this.txtWelrotiawet_TextChanged);
             // 
-            // txtLidywet
+            // txtMivatowet
             // 
-            this.txtLidywet.BackColor = System.Drawing.SystemColors.Control;
-            this.txtLidywet.Enabled = false;
-            this.txtLidywet.Location = new System.Drawing.Point(370, 242);
-            this.txtLidywet.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
-            this.txtLidywet.Name = "txtLidywet";
-            this.txtLidywet.Size = new System.Drawing.Size(225, 20);
-            this.txtLidywet.TabIndex = 14;
-            this.txtLidywet.Text = "Mivato heeft geen weddenschap geplaatst";
+            this.txtMivatowet.BackColor = System.Drawing.SystemColors.Control;
+            this.txtMivatowet.Enabled = false;
+            this.txtMivatowet.Location = new System.Drawing.Point(370, 242);
+            this.txtMivatowet.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
+            this.txtMivatowet.Name = "txtMivatowet";
+            this.txtMivatowet.Size = new System.Drawing.Size(225, 20);
+            this.txtMivatowet.TabIndex = 14;
+            this.txtMivatowet.Text = "Mivato heeft geen weddenschap geplaatst";
             // 
-            // txtFerwet
+            // txtDalririowet
             // 
-            this.txtFerwet.BackColor = System.Drawing.SystemColors.Control;
-            this.txtFerwet.Enabled = false;
-            this.txtFerwet.Location = new System.Drawing.Point(370, 263);
-            this.txtFerwet.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
-            this.txtFerwet.Name = "txtFerwet";
-            this.txtFerwet.Size = new System.Drawing.Size(225, 20);
-            this.txtFerwet.TabIndex = 15;
-            this.txtFerwet.Text = "Dalririo heeft geen weddenschap geplaatst";
-            this.txtFerwet.TextChanged += new System.EventHandler(this.txtFerwet_TextChanged);
+            this.txtDalririowet.BackColor = System.Drawing.SystemColors.Control;
+            this.txtDalririowet.Enabled = false;
+            this.txtDalririowet.Location = new System.Drawing.Point(370, 263);
+            this.txtDalririowet.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
+            this.txtDalririowet.Name = "txtDalririowet";
+            this.txtDalririowet.Size = new System.Drawing.Size(225, 20);
+            this.txtDalririowet.TabIndex = 15;
+            this.txtDalririowet.Text = "Dalririo heeft geen weddenschap geplaatst";
+            this.txtDalririowet.TextChanged += new System.EventHandler(this.txtDalririowet_TextChanged);
             // 
             // nudEuros
             // 
@@ -452,9 +452,9 @@ namespace deGokkers
             this.Controls.Add(this.picHamsterMagaZ);
             this.Controls.Add(this.picHamsterSanD);
             this.Controls.Add(this.nudEuros);
-            this.Controls.Add(this.txtFerwet);
-            this.Controls.Add(this.txtLidywet);
-            this.Controls.Add(this.txtSietsewet);
+            this.Controls.Add(this.txtDalririowet);
+            this.Controls.Add(this.txtMivatowet);
+            this.Controls.Add(this.txtWelrotiawet);
             this.Controls.Add(this.btnGo);
             this.Controls.Add(this.lblEuros);
             this.Controls.Add(this.nudWedt);
@@ -496,9 +496,9 @@ namespace deGokkers
         private System.Windows.Forms.NumericUpDown nudWedt;
         private System.Windows.Forms.Label lblEuros;
         private System.Windows.Forms.Button btnGo;
-        private System.Windows.Forms.TextBox txtSietsewet;
-        private System.Windows.Forms.TextBox txtLidywet;
-        private System.Windows.Forms.TextBox txtFerwet;
+        private System.Windows.Forms.TextBox txtWelrotiawet;
+        private System.Windows.Forms.TextBox txtMivatowet;
+        private System.Windows.Forms.TextBox txtDalririowet;
         private System.Windows.Forms.NumericUpDown nudEuros;
         private System.Windows.Forms.PictureBox picHamsterSanD;
         private System.Windows.Forms.PictureBox picHamsterMagaZ;

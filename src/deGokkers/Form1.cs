@@ -111,19 +111,19 @@ namespace deGokkers
             {
                 intAmountWelrotia = int.Parse(nudWedt.Text);
                 intHamsterWelrotia = int.Parse(nudEuros.Text);
-                txtSietsewet.Text = "Welrotia heeft " + nudWedt.Text + " euro ingezet op hamster " + nudEuros.Text;
+                txtWelrotiawet.Text = "Welrotia heeft " + nudWedt.Text + " euro ingezet op hamster " + nudEuros.Text;
             }
             if (rdbMivato.Checked)
             {
                 intAmountMivato = int.Parse(nudWedt.Text);
                 intHamsterMivato = int.Parse(nudEuros.Text);
-                txtLidywet.Text = "Mivato heeft " + nudWedt.Text + " euro ingezet op hamster " + nudEuros.Text;
+                txtMivatowet.Text = "Mivato heeft " + nudWedt.Text + " euro ingezet op hamster " + nudEuros.Text;
             }
             if (rdbDalririo.Checked)
             { 
                 intAmountDalririo = int.Parse(nudWedt.Text);
                 intHamsterDalririo = int.Parse(nudEuros.Text);
-                txtFerwet.Text = "Dalririo heeft " + nudWedt.Text + " euro ingezet op hamster " + nudEuros.Text;
+                txtDalririowet.Text = "Dalririo heeft " + nudWedt.Text + " euro ingezet op hamster " + nudEuros.Text;
                      }
         }
 
@@ -134,7 +134,7 @@ namespace deGokkers
                 hamster[i].TakeStartingPosition();
             }
 
-            //Haalt sietsehamster van het speelveld af
+            //Haalt welrotiahamster van het speelveld af
             
             picHamsterWelrotia.Dispose();
             txtHamsterWelrotia.Dispose();
@@ -149,9 +149,9 @@ namespace deGokkers
             intAmountDalririo = 0;
             intHamsterDalririo = 0;
 
-            txtSietsewet.Text = "Welrotia heeft geen weddenschap geplaatst";
-            txtLidywet.Text = "Mivato heeft geen weddenschap geplaatst";
-            txtFerwet.Text = "Dalririo heeft geen weddenschap geplaatst";
+            txtWelrotiawet.Text = "Welrotia heeft geen weddenschap geplaatst";
+            txtMivatowet.Text = "Mivato heeft geen weddenschap geplaatst";
+            txtDalririowet.Text = "Dalririo heeft geen weddenschap geplaatst";
 
             btnGo.Enabled = true;
         }
@@ -166,7 +166,7 @@ namespace deGokkers
 
         }
 
-        private void txtFerwet_TextChanged(object sender, EventArgs e)
+        private void txtDalririowet_TextChanged(object sender, EventArgs e)
         {
 
         }
@@ -210,7 +210,7 @@ namespace deGokkers
             return intPayout;
         }
 
-        private void txtSietsewet_TextChanged(object sender, EventArgs e)
+        private void txtWelrotiawet_TextChanged(object sender, EventArgs e)
         {
 
         }
